@@ -1,0 +1,3 @@
+namespace Q.Valrorex.Badgeview
+{
+}
