@@ -1,6 +1,9 @@
 using System;
+using Android.Content;
 using Android.Graphics;
 using Android.Runtime;
+using Android.Views;
+using Android.Widget;
 using Q.Valrorex.Badgeview;
 
 // The geometry behind a badge's drag, computed by the Java library through the binding.
@@ -15,3 +18,60 @@ var points = new JavaList<PointF> ();
 MathUtil.GetInnertangentPoints (center, 10, new Java.Lang.Double (slope), points);
 foreach (PointF p in points)
 	Console.WriteLine ($"inner tangent point ({p.X:0.##}, {p.Y:0.##})");
+
+// The host's part, as a device would play it: a 480x800 screen whose root holds two views. With
+// BADGEVIEW_SCREEN=/some/file.png set, that file shows the screen after each change.
+const int MatchParent = -1, GravityBottom = 80, GravityStart = 0x00800003;
+var context = new Context ();
+var root = new FrameLayout (context);
+var page = new View (context);
+page.SetBackgroundColor (unchecked ((int) 0xFFE0E0E0));
+root.AddView (page, MatchParent, MatchParent);
+var inbox = new View (context);
+inbox.SetBackgroundColor (unchecked ((int) 0xFF3070C0));
+root.AddView (inbox, 240, 120);
+root.Layout (0, 0, 480, 800);
+
+// A badge on each view.
+var inboxBadge = new ShownBadge (context);
+inboxBadge.BindTarget (inbox);
+var pageBadge = new ShownBadge (context);
+pageBadge.BindTarget (page);
+
+inboxBadge.SetBadgeNumber (5);
+Show ("inbox", inboxBadge);
+inboxBadge.SetBadgeNumber (120);
+Show ("inbox", inboxBadge);
+inboxBadge.SetExactMode (true);
+Show ("inbox, exact", inboxBadge);
+
+pageBadge.SetBadgeNumber (-1);
+Show ("page, dot", pageBadge);
+pageBadge.SetBadgeText ("new")
+	.SetBadgeBackgroundColor (unchecked ((int) 0xFF2E9E4F))
+	.SetBadgeTextColor (unchecked ((int) 0xFFFFFF00))
+	.Stroke (unchecked ((int) 0xFFFFFFFF), 1.5f, true)
+	.SetBadgePadding (8, true)
+	.SetBadgeTextSize (14, true)
+	.SetBadgeGravity (GravityBottom | GravityStart)
+	.SetGravityOffset (16, 24, true);
+Show ("page, styled", pageBadge);
+Console.WriteLine ($"page style: background #{pageBadge.BadgeBackgroundColor:X8}, text #{pageBadge.BadgeTextColor:X8}, " +
+	$"text size {pageBadge.GetBadgeTextSize (false)}px = {pageBadge.GetBadgeTextSize (true)}sp, " +
+	$"padding {pageBadge.GetBadgePadding (false)}px = {pageBadge.GetBadgePadding (true)}dp, " +
+	$"offset {pageBadge.GetGravityOffsetX (false)}x{pageBadge.GetGravityOffsetY (false)}px = " +
+	$"{pageBadge.GetGravityOffsetX (true)}x{pageBadge.GetGravityOffsetY (true)}dp, gravity 0x{pageBadge.BadgeGravity:X}");
+
+static void Show (string name, ShownBadge badge)
+{
+	string text = badge.BadgeText == null ? "(nothing)" : $"\"{badge.BadgeText}\"";
+	Console.WriteLine ($"{name}: number {badge.BadgeNumber}, text {text}, centre ({badge.Center.X:0.#}, {badge.Center.Y:0.#})");
+}
+
+// A badge that also tells where it was drawn, through its protected state.
+class ShownBadge : QBadgeView {
+
+	public ShownBadge (Context context) : base (context) {}
+
+	public PointF Center => MBadgeCenter;
+}

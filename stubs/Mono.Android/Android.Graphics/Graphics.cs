@@ -171,5 +171,36 @@ namespace Android.Graphics {
 		}
 
 		protected Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		static IntPtr id_getWidth;
+		public int Width {
+			[Register ("getWidth", "()I", "")]
+			get {
+				if (id_getWidth == IntPtr.Zero)
+					id_getWidth = JNIEnv.GetMethodID (class_ref, "getWidth", "()I");
+				return JNIEnv.CallIntMethod (Handle, id_getWidth);
+			}
+		}
+
+		static IntPtr id_getHeight;
+		public int Height {
+			[Register ("getHeight", "()I", "")]
+			get {
+				if (id_getHeight == IntPtr.Zero)
+					id_getHeight = JNIEnv.GetMethodID (class_ref, "getHeight", "()I");
+				return JNIEnv.CallIntMethod (Handle, id_getHeight);
+			}
+		}
+
+		static IntPtr id_getPixel_II;
+		[Register ("getPixel", "(II)I", "")]
+		public unsafe int GetPixel (int x, int y)
+		{
+			if (id_getPixel_II == IntPtr.Zero)
+				id_getPixel_II = JNIEnv.GetMethodID (class_ref, "getPixel", "(II)I");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (x);
+			__args [1] = new JValue (y);
+			return JNIEnv.CallIntMethod (Handle, id_getPixel_II, __args);
+		}
 	}
 }
