@@ -62,6 +62,19 @@ Console.WriteLine ($"page style: background #{pageBadge.BadgeBackgroundColor:X8}
 	$"offset {pageBadge.GetGravityOffsetX (false)}x{pageBadge.GetGravityOffsetY (false)}px = " +
 	$"{pageBadge.GetGravityOffsetX (true)}x{pageBadge.GetGravityOffsetY (true)}dp, gravity 0x{pageBadge.BadgeGravity:X}");
 
+// Hiding: the page's badge plainly, the inbox's with its explosion. The explosion first lifts the badge out of its
+// container into the root (shown here step by step), bursts it there, and puts it back.
+Console.WriteLine ($"before hiding: inbox badge in {inboxBadge.Parent.GetType ().Name}, page badge in {pageBadge.Parent.GetType ().Name}");
+pageBadge.Hide (false);
+Show ("page, hidden", pageBadge);
+inboxBadge.Lift (true);
+Console.WriteLine ($"inbox badge lifted into {inboxBadge.Parent.GetType ().Name} (the root: {inboxBadge.Parent == root})");
+inboxBadge.Lift (false);
+inboxBadge.Hide (true);
+Show ("inbox, hidden with its explosion", inboxBadge);
+Console.WriteLine ($"after hiding: inbox badge in {inboxBadge.Parent.GetType ().Name}, explosion kept: {inboxBadge.Animator != null}; " +
+	$"page badge in {pageBadge.Parent.GetType ().Name}");
+
 static void Show (string name, ShownBadge badge)
 {
 	string text = badge.BadgeText == null ? "(nothing)" : $"\"{badge.BadgeText}\"";
@@ -74,4 +87,8 @@ class ShownBadge : QBadgeView {
 	public ShownBadge (Context context) : base (context) {}
 
 	public PointF Center => MBadgeCenter;
+
+	public BadgeAnimator Animator => MAnimator;
+
+	public void Lift (bool screen) => ScreenFromWindow (screen);
 }

@@ -339,9 +339,10 @@ public class QBadgeView extends View implements Badge {
         if (mBadgeText == null) {
             return;
         }
-        screenFromWindow(true);
-        mAnimator = new BadgeAnimator(createBadgeBitmap(), center, this);
+        Bitmap badge = createBadgeBitmap();
         setBadgeNumber(0);
+        screenFromWindow(true);
+        mAnimator = new BadgeAnimator(badge, center, this);
         mAnimator.start();
     }
 
