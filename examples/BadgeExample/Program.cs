@@ -75,10 +75,50 @@ Show ("inbox, hidden with its explosion", inboxBadge);
 Console.WriteLine ($"after hiding: inbox badge in {inboxBadge.Parent.GetType ().Name}, explosion kept: {inboxBadge.Animator != null}; " +
 	$"page badge in {pageBadge.Parent.GetType ().Name}");
 
+// Drag to dismiss: a listener written in C# hears each state. A short drag is canceled, a far one dismisses the badge.
+inboxBadge.SetBadgeNumber (3).SetOnDragStateChangedListener (new PrintingListener (inboxBadge, inbox));
+Console.WriteLine ($"inbox badge draggable: {inboxBadge.IsDraggable}");
+float x = inboxBadge.Center.X, y = inboxBadge.Center.Y;
+Console.WriteLine ("short drag:");
+Drag ((x, y), (x - 20, y + 15), (x - 40, y + 30));
+Show ("inbox", inboxBadge);
+Console.WriteLine ("far drag:");
+Drag ((x, y), (x - 60, y + 80), (x - 120, y + 240), (x - 130, y + 300));
+Show ("inbox", inboxBadge);
+
+void Drag (params (float x, float y)[] path)
+{
+	for (int i = 0; i < path.Length; i++) {
+		int action = i == 0 ? 0 : i == path.Length - 1 ? 1 : 2; // down, up, move
+		root.DispatchTouchEvent (MotionEvent.Obtain (0, 0, action, path [i].x, path [i].y, 0));
+	}
+}
+
 static void Show (string name, ShownBadge badge)
 {
 	string text = badge.BadgeText == null ? "(nothing)" : $"\"{badge.BadgeText}\"";
 	Console.WriteLine ($"{name}: number {badge.BadgeNumber}, text {text}, centre ({badge.Center.X:0.#}, {badge.Center.Y:0.#})");
+}
+
+class PrintingListener : Java.Lang.Object, IBadgeOnDragStateChangedListener {
+
+	static readonly string[] states = { "", "START", "DRAGGING", "DRAGGING_OUT_OF_RANGE", "CANCELED", "SUCCEED" };
+	readonly QBadgeView expectedBadge;
+	readonly View expectedTarget;
+
+	public PrintingListener (QBadgeView badge, View target)
+	{
+		expectedBadge = badge;
+		expectedTarget = target;
+	}
+
+	public void OnDragStateChanged (int dragState, IBadge badge, View targetView)
+	{
+		var center = badge.DragCenter;
+		string at = center == null ? "" : $", drag centre ({center.X:0.#}, {center.Y:0.#})";
+		Console.WriteLine ($"  {states [dragState]}: same badge {ReferenceEquals (badge, expectedBadge)}, " +
+			$"its target {ReferenceEquals (targetView, expectedTarget)}, badge in {((View) badge).Parent.GetType ().Name}{at}");
+	}
 }
 
 // A badge that also tells where it was drawn, through its protected state.

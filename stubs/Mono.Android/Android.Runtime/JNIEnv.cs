@@ -70,6 +70,7 @@ namespace Android.Runtime {
 				throw new InvalidOperationException ("JNI_CreateJavaVM failed: " + rc);
 			jvm = vm;
 			env = e;
+			PeerProxy.Register ();
 			return e;
 		}
 
@@ -327,6 +328,16 @@ namespace Android.Runtime {
 			CheckException ();
 			if (rc != 0)
 				throw new InvalidOperationException ("RegisterNatives failed for " + name);
+		}
+
+		internal static IntPtr NewObjectArray (int length, IntPtr elementClass)
+			=> Checked (((delegate* unmanaged<IntPtr, int, IntPtr, IntPtr, IntPtr>) Fn (172)) (Handle, length, elementClass, IntPtr.Zero));
+		internal static IntPtr GetObjectArrayElement (IntPtr array, int index)
+			=> Checked (((delegate* unmanaged<IntPtr, IntPtr, int, IntPtr>) Fn (173)) (Handle, array, index));
+		internal static void SetObjectArrayElement (IntPtr array, int index, IntPtr value)
+		{
+			((delegate* unmanaged<IntPtr, IntPtr, int, IntPtr, void>) Fn (174)) (Handle, array, index, value);
+			CheckException ();
 		}
 
 		internal static void ThrowNew (IntPtr jclass, string message)

@@ -64,6 +64,17 @@ namespace Android.Views {
 			JNIEnv.CallVoidMethod (Handle, id_layout_IIII, __args);
 		}
 
+		static IntPtr id_dispatchTouchEvent_Landroid_view_MotionEvent_;
+		[Register ("dispatchTouchEvent", "(Landroid/view/MotionEvent;)Z", "")]
+		public unsafe bool DispatchTouchEvent (global::Android.Views.MotionEvent e)
+		{
+			if (id_dispatchTouchEvent_Landroid_view_MotionEvent_ == IntPtr.Zero)
+				id_dispatchTouchEvent_Landroid_view_MotionEvent_ = JNIEnv.GetMethodID (class_ref, "dispatchTouchEvent", "(Landroid/view/MotionEvent;)Z");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (e);
+			return JNIEnv.CallBooleanMethod (Handle, id_dispatchTouchEvent_Landroid_view_MotionEvent_, __args);
+		}
+
 		static IntPtr id_setBackgroundColor_I;
 		[Register ("setBackgroundColor", "(I)V", "")]
 		public unsafe void SetBackgroundColor (int color)

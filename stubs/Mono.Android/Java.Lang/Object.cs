@@ -22,7 +22,8 @@ namespace Java.Lang {
 
 		public Object () : this (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
+			IntPtr proxy = PeerProxy.Create (GetType ());
+			SetHandle (proxy != IntPtr.Zero ? proxy : JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
 		}
 
 		public Object (IntPtr handle, JniHandleOwnership transfer)

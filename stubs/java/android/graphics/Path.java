@@ -1,7 +1,6 @@
 // Host stand-in for Android's android.graphics.Path, over java.awt.geom.Path2D.
 package android.graphics;
 
-import java.awt.geom.Ellipse2D;
 import java.awt.geom.Path2D;
 import java.awt.geom.RoundRectangle2D;
 
@@ -28,10 +27,6 @@ public class Path {
 
     public void close() {
         mPath.closePath();
-    }
-
-    public void addCircle(float x, float y, float radius, Direction dir) {
-        mPath.append(new Ellipse2D.Float(x - radius, y - radius, 2 * radius, 2 * radius), false);
     }
 
     public void addRoundRect(RectF rect, float rx, float ry, Direction dir) {

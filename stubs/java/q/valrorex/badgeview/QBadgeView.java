@@ -190,8 +190,7 @@ public class QBadgeView extends View implements Badge {
 
     /** The stretched path between the circle left at the badge's place and the badge under the finger. */
     private void updateDragPath() {
-        float distance = MathUtil.getPointDistance(mDragCenter, mRowBadgeCenter);
-        float startRadius = mDefalutRadius * Math.max(0.2f, 1 - distance / mFinalDragDistance);
+        float startRadius = startRadius();
         float dx = mDragCenter.x - mRowBadgeCenter.x;
         Double slope = dx == 0 ? null : (double) ((mDragCenter.y - mRowBadgeCenter.y) / dx);
         mDragQuadrant = MathUtil.getQuadrant(mDragCenter, mRowBadgeCenter);
@@ -200,12 +199,17 @@ public class QBadgeView extends View implements Badge {
         MathUtil.getInnertangentPoints(mDragCenter, mDefalutRadius, slope, mInnertangentPoints);
         mControlPoint.set((mRowBadgeCenter.x + mDragCenter.x) / 2, (mRowBadgeCenter.y + mDragCenter.y) / 2);
         mDragPath.reset();
-        mDragPath.addCircle(mRowBadgeCenter.x, mRowBadgeCenter.y, startRadius, Path.Direction.CW);
         mDragPath.moveTo(mInnertangentPoints.get(0).x, mInnertangentPoints.get(0).y);
         mDragPath.quadTo(mControlPoint.x, mControlPoint.y, mInnertangentPoints.get(2).x, mInnertangentPoints.get(2).y);
         mDragPath.lineTo(mInnertangentPoints.get(3).x, mInnertangentPoints.get(3).y);
         mDragPath.quadTo(mControlPoint.x, mControlPoint.y, mInnertangentPoints.get(1).x, mInnertangentPoints.get(1).y);
         mDragPath.close();
+    }
+
+    /** The radius of the circle left at the badge's place, shrinking as the finger goes away. */
+    private float startRadius() {
+        float distance = MathUtil.getPointDistance(mDragCenter, mRowBadgeCenter);
+        return mDefalutRadius * Math.max(0.2f, 1 - distance / mFinalDragDistance);
     }
 
     private void updateListener(int state) {
@@ -237,6 +241,7 @@ public class QBadgeView extends View implements Badge {
             if (!mDragOutOfRange && !mDragPath.isEmpty()) {
                 mBadgeBackgroundPaint.setColor(mColorBackground);
                 mBadgeBackgroundPaint.clearShadowLayer();
+                canvas.drawCircle(mRowBadgeCenter.x, mRowBadgeCenter.y, startRadius(), mBadgeBackgroundPaint);
                 canvas.drawPath(mDragPath, mBadgeBackgroundPaint);
             }
         } else {

@@ -824,4 +824,78 @@ namespace Q.Valrorex.Badgeview
 
 	}
 
+	// Metadata.xml XPath interface reference: path="/api/package[@name='q.valrorex.badgeview']/interface[@name='Badge.OnDragStateChangedListener']"
+	[global::Android.Runtime.Register ("q/valrorex/badgeview/Badge$OnDragStateChangedListener", DoNotGenerateAcw=true)]
+	internal class IBadgeOnDragStateChangedListenerInvoker : global::Java.Lang.Object, global::Q.Valrorex.Badgeview.IBadgeOnDragStateChangedListener {
+
+		static IntPtr java_class_ref = JNIEnv.FindClass ("q/valrorex/badgeview/Badge$OnDragStateChangedListener");
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (IBadgeOnDragStateChangedListenerInvoker); }
+		}
+
+		IntPtr class_ref;
+
+		static Delegate cb_onDragStateChanged_ILq_valrorex_badgeview_Badge_Landroid_view_View_;
+		IntPtr id_onDragStateChanged_ILq_valrorex_badgeview_Badge_Landroid_view_View_;
+
+		public static new global::Q.Valrorex.Badgeview.IBadgeOnDragStateChangedListener GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Q.Valrorex.Badgeview.IBadgeOnDragStateChangedListener> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.", 
+						JNIEnv.GetClassNameFromInstance (handle), "q.valrorex.badgeview.Badge.OnDragStateChangedListener"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IBadgeOnDragStateChangedListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate GetOnDragStateChanged_ILq_valrorex_badgeview_Badge_Landroid_view_View_Handler ()
+		{
+			if (cb_onDragStateChanged_ILq_valrorex_badgeview_Badge_Landroid_view_View_ == null)
+				cb_onDragStateChanged_ILq_valrorex_badgeview_Badge_Landroid_view_View_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr, IntPtr>) n_OnDragStateChanged_ILq_valrorex_badgeview_Badge_Landroid_view_View_);
+			return cb_onDragStateChanged_ILq_valrorex_badgeview_Badge_Landroid_view_View_;
+		}
+
+		static void n_OnDragStateChanged_ILq_valrorex_badgeview_Badge_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, int dragState, IntPtr native_badge, IntPtr native_targetView)
+		{
+			global::Q.Valrorex.Badgeview.IBadgeOnDragStateChangedListener __this = global::Java.Lang.Object.GetObject<global::Q.Valrorex.Badgeview.IBadgeOnDragStateChangedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Q.Valrorex.Badgeview.IBadge badge = global::Java.Lang.Object.GetObject<global::Q.Valrorex.Badgeview.IBadge> (native_badge, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.View targetView = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_targetView, JniHandleOwnership.DoNotTransfer);
+			__this.OnDragStateChanged (dragState, badge, targetView);
+		}
+
+		public unsafe void OnDragStateChanged (int dragState, global::Q.Valrorex.Badgeview.IBadge badge, global::Android.Views.View targetView)
+		{
+			if (id_onDragStateChanged_ILq_valrorex_badgeview_Badge_Landroid_view_View_ == IntPtr.Zero)
+				id_onDragStateChanged_ILq_valrorex_badgeview_Badge_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onDragStateChanged", "(ILq/valrorex/badgeview/Badge;Landroid/view/View;)V");
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (dragState);
+			__args [1] = new JValue (badge);
+			__args [2] = new JValue (targetView);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onDragStateChanged_ILq_valrorex_badgeview_Badge_Landroid_view_View_, __args);
+		}
+
+	}
 }
