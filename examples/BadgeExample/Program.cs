@@ -62,6 +62,13 @@ Console.WriteLine ($"page style: background #{pageBadge.BadgeBackgroundColor:X8}
 	$"offset {pageBadge.GetGravityOffsetX (false)}x{pageBadge.GetGravityOffsetY (false)}px = " +
 	$"{pageBadge.GetGravityOffsetX (true)}x{pageBadge.GetGravityOffsetY (true)}dp, gravity 0x{pageBadge.BadgeGravity:X}");
 
+string screen = Environment.GetEnvironmentVariable ("BADGEVIEW_SCREEN");
+if (!string.IsNullOrEmpty (screen) && System.IO.File.Exists (screen)) {
+	string shown = System.IO.Path.ChangeExtension (screen, null) + "-badges" + System.IO.Path.GetExtension (screen);
+	System.IO.File.Copy (screen, shown, true);
+	Console.WriteLine ($"the screen with both badges shown: {shown}");
+}
+
 // Hiding: the page's badge plainly, the inbox's with its explosion. The explosion first lifts the badge out of its
 // container into the root (shown here step by step), bursts it there, and puts it back.
 Console.WriteLine ($"before hiding: inbox badge in {inboxBadge.Parent.GetType ().Name}, page badge in {pageBadge.Parent.GetType ().Name}");
