@@ -101,22 +101,25 @@ namespace Android.Runtime {
 			{ 'Z', ("java/lang/Boolean", "booleanValue", "()Z") },
 			{ 'F', ("java/lang/Float", "floatValue", "()F") },
 		};
+		static readonly Dictionary<char, IntPtr> unbox_methods = new Dictionary<char, IntPtr> ();
 
 		static object Unbox (char type, IntPtr boxed)
 		{
 			if (!boxes.TryGetValue (type, out var box))
 				throw new NotSupportedException ("JNI type " + type);
-			IntPtr cls = JNIEnv.FindClass (box.cls);
-			try {
-				IntPtr method = JNIEnv.GetMethodID (cls, box.method, box.sig);
-				return type switch {
-					'I' => JNIEnv.CallIntMethod (boxed, method),
-					'Z' => JNIEnv.CallBooleanMethod (boxed, method),
-					_ => (object) JNIEnv.CallFloatMethod (boxed, method),
-				};
-			} finally {
-				JNIEnv.DeleteGlobalRef (cls);
+			IntPtr method;
+			lock (unbox_methods) {
+				if (!unbox_methods.TryGetValue (type, out method)) {
+					IntPtr cls = JNIEnv.FindClass (box.cls);
+					unbox_methods [type] = method = JNIEnv.GetMethodID (cls, box.method, box.sig);
+					JNIEnv.DeleteGlobalRef (cls);
+				}
 			}
+			return type switch {
+				'I' => JNIEnv.CallIntMethod (boxed, method),
+				'Z' => JNIEnv.CallBooleanMethod (boxed, method),
+				_ => (object) JNIEnv.CallFloatMethod (boxed, method),
+			};
 		}
 	}
 }
