@@ -84,6 +84,7 @@ namespace Xamarin.BadgeView.Tests {
 			Assert.Equal (y, badge.Center.Y);
 			Assert.False (badge.Dragging);
 			Assert.Null (badge.DragCenter);
+			Assert.True (badge.DragPath.IsEmpty);
 		}
 
 		[Fact]

@@ -44,6 +44,7 @@ namespace Xamarin.BadgeView.Tests {
 		public PointF RowCenter => MRowBadgeCenter;
 		public bool Dragging => MDragging;
 		public bool OutOfRange => MDragOutOfRange;
+		public Path DragPath => MDragPath;
 
 		public Bitmap Bitmap () => CreateBadgeBitmap ();
 		public void Lift (bool screen) => ScreenFromWindow (screen);

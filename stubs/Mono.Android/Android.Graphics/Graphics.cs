@@ -108,6 +108,16 @@ namespace Android.Graphics {
 		}
 
 		protected Path (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_isEmpty;
+		public bool IsEmpty {
+			[Register ("isEmpty", "()Z", "")]
+			get {
+				if (id_isEmpty == IntPtr.Zero)
+					id_isEmpty = JNIEnv.GetMethodID (class_ref, "isEmpty", "()Z");
+				return JNIEnv.CallBooleanMethod (Handle, id_isEmpty);
+			}
+		}
 	}
 
 	[Register ("android/graphics/Paint", DoNotGenerateAcw=true)]

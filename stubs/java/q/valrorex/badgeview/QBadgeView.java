@@ -355,6 +355,7 @@ public class QBadgeView extends View implements Badge {
     public void reset() {
         mDragging = false;
         mDragOutOfRange = false;
+        mDragPath.reset();
         screenFromWindow(false);
         invalidate();
     }
