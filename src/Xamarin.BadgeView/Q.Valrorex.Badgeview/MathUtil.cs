@@ -60,23 +60,23 @@ namespace Q.Valrorex.Badgeview
 		static IntPtr id_getInnertangentPoints_Landroid_graphics_PointF_FLjava_lang_Double_Ljava_util_List_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='q.valrorex.badgeview']/class[@name='MathUtil']/method[@name='getInnertangentPoints' and count(parameter)=4 and parameter[1][@type='android.graphics.PointF'] and parameter[2][@type='float'] and parameter[3][@type='java.lang.Double'] and parameter[4][@type='java.util.List&lt;android.graphics.PointF&gt;']]"
 		[Register ("getInnertangentPoints", "(Landroid/graphics/PointF;FLjava/lang/Double;Ljava/util/List;)V", "")]
-		public static unsafe void GetInnertangentPoints (global::Android.Graphics.PointF? p0, float p1, global::Java.Lang.Double? p2, global::System.Collections.Generic.IList<global::Android.Graphics.PointF>? p3)
+		public static unsafe void GetInnertangentPoints (global::Android.Graphics.PointF? center, float radius, global::Java.Lang.Double? slope, global::System.Collections.Generic.IList<global::Android.Graphics.PointF>? points)
 		{
 			if (id_getInnertangentPoints_Landroid_graphics_PointF_FLjava_lang_Double_Ljava_util_List_ == IntPtr.Zero)
 				id_getInnertangentPoints_Landroid_graphics_PointF_FLjava_lang_Double_Ljava_util_List_ = JNIEnv.GetStaticMethodID (class_ref, "getInnertangentPoints", "(Landroid/graphics/PointF;FLjava/lang/Double;Ljava/util/List;)V");
-			IntPtr native_p3 = global::Android.Runtime.JavaList<global::Android.Graphics.PointF>.ToLocalJniHandle (p3);
+			IntPtr native_points = global::Android.Runtime.JavaList<global::Android.Graphics.PointF>.ToLocalJniHandle (points);
 			try {
 				JValue* __args = stackalloc JValue [4];
-				__args [0] = new JValue (p0);
-				__args [1] = new JValue (p1);
-				__args [2] = new JValue (p2);
-				__args [3] = new JValue (native_p3);
+				__args [0] = new JValue (center);
+				__args [1] = new JValue (radius);
+				__args [2] = new JValue (slope);
+				__args [3] = new JValue (native_points);
 				JNIEnv.CallStaticVoidMethod (class_ref, id_getInnertangentPoints_Landroid_graphics_PointF_FLjava_lang_Double_Ljava_util_List_, __args);
 			} finally {
-				JNIEnv.DeleteLocalRef (native_p3);
-				GC.KeepAlive (p0);
-				GC.KeepAlive (p2);
-				GC.KeepAlive (p3);
+				JNIEnv.DeleteLocalRef (native_points);
+				GC.KeepAlive (center);
+				GC.KeepAlive (slope);
+				GC.KeepAlive (points);
 			}
 		}
 

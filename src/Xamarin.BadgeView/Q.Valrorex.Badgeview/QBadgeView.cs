@@ -734,13 +734,13 @@ namespace Q.Valrorex.Badgeview
 		static IntPtr id_ctor_Landroid_content_Context_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='q.valrorex.badgeview']/class[@name='QBadgeView']/constructor[@name='QBadgeView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[Register (".ctor", "(Landroid/content/Context;)V", "")]
-		public unsafe QBadgeView (global::Android.Content.Context p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe QBadgeView (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
 
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
+			__args [0] = new JValue (context);
 			if (GetType () != typeof (QBadgeView)) {
 				SetHandle (
 						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
@@ -755,7 +755,7 @@ namespace Q.Valrorex.Badgeview
 					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
 					JniHandleOwnership.TransferLocalRef);
 			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
-			GC.KeepAlive (p0);
+			GC.KeepAlive (context);
 		}
 
 		static Delegate cb_getBadgeBackground;
@@ -1918,14 +1918,14 @@ namespace Q.Valrorex.Badgeview
 			static IntPtr id_ctor_Lq_valrorex_badgeview_QBadgeView_Landroid_content_Context_; 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='q.valrorex.badgeview']/class[@name='QBadgeView.BadgeContainer']/constructor[@name='QBadgeView.BadgeContainer' and count(parameter)=2 and parameter[1][@type='q.valrorex.badgeview.QBadgeView'] and parameter[2][@type='android.content.Context']]"
 			[Register (".ctor", "(Lq/valrorex/badgeview/QBadgeView;Landroid/content/Context;)V", "")]
-			public unsafe BadgeContainer (global::Q.Valrorex.Badgeview.QBadgeView __self, global::Android.Content.Context p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe BadgeContainer (global::Q.Valrorex.Badgeview.QBadgeView __self, global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;
 
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (__self);
-				__args [1] = new JValue (p1);
+				__args [1] = new JValue (context);
 				if (GetType () != typeof (BadgeContainer)) {
 					SetHandle (
 							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType) + ";Landroid/content/Context;)V", __args),
@@ -1941,7 +1941,7 @@ namespace Q.Valrorex.Badgeview
 						JniHandleOwnership.TransferLocalRef);
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lq_valrorex_badgeview_QBadgeView_Landroid_content_Context_, __args);
 				GC.KeepAlive (__self);
-				GC.KeepAlive (p1);
+				GC.KeepAlive (context);
 			}
 
 			static Delegate cb_onLayout_ZIIII;
@@ -1953,26 +1953,26 @@ namespace Q.Valrorex.Badgeview
 				return cb_onLayout_ZIIII;
 			}
 
-			static void n_OnLayout_ZIIII (IntPtr jnienv, IntPtr native__this, bool p0, int p1, int p2, int p3, int p4)
+			static void n_OnLayout_ZIIII (IntPtr jnienv, IntPtr native__this, bool changed, int l, int t, int r, int b)
 			{
 				global::Q.Valrorex.Badgeview.QBadgeView.BadgeContainer __this = global::Java.Lang.Object.GetObject<global::Q.Valrorex.Badgeview.QBadgeView.BadgeContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				__this.OnLayout (p0, p1, p2, p3, p4);
+				__this.OnLayout (changed, l, t, r, b);
 			}
 #pragma warning restore 0169
 
 			static IntPtr id_onLayout_ZIIII;
 			// Metadata.xml XPath method reference: path="/api/package[@name='q.valrorex.badgeview']/class[@name='QBadgeView.BadgeContainer']/method[@name='onLayout' and count(parameter)=5 and parameter[1][@type='boolean'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='int']]"
 			[Register ("onLayout", "(ZIIII)V", "GetOnLayout_ZIIIIHandler")]
-			protected override unsafe void OnLayout (bool p0, int p1, int p2, int p3, int p4)
+			protected override unsafe void OnLayout (bool changed, int l, int t, int r, int b)
 			{
 				if (id_onLayout_ZIIII == IntPtr.Zero)
 					id_onLayout_ZIIII = JNIEnv.GetMethodID (class_ref, "onLayout", "(ZIIII)V");
 				JValue* __args = stackalloc JValue [5];
-				__args [0] = new JValue (p0);
-				__args [1] = new JValue (p1);
-				__args [2] = new JValue (p2);
-				__args [3] = new JValue (p3);
-				__args [4] = new JValue (p4);
+				__args [0] = new JValue (changed);
+				__args [1] = new JValue (l);
+				__args [2] = new JValue (t);
+				__args [3] = new JValue (r);
+				__args [4] = new JValue (b);
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_onLayout_ZIIII, __args);
 				else
